@@ -47,6 +47,7 @@ namespace NCP81111.Tests
             Assert.Equal("Temp Res Config", NVMRegMap.NVMreg[43].name);
             Assert.Equal("Vendor ID", NVMRegMap.NVMreg[44].name);
             Assert.Equal("RC Comp Config1", NVMRegMap.NVMreg[39].name);
+            Assert.Equal("RC Comp Config2", NVMRegMap.NVMreg[40].name);
         }
     }
 }

@@ -82,9 +82,7 @@ namespace RegisterMap
 	          NVMreg[38].address=9;NVMreg[38].NVMID=2;NVMreg[38].name="Err Amp Int Config2";
 	          NVMreg[39].address=9;NVMreg[39].NVMID=3;NVMreg[39].name="RC Comp Config1";
 	
-	          // Index 40 carries the same name as index 39, so a lookup by name alone finds two
-	          // entries.
-	          NVMreg[40].address=10;NVMreg[40].NVMID=0;NVMreg[40].name="RC Comp Config1";
+	          NVMreg[40].address=10;NVMreg[40].NVMID=0;NVMreg[40].name="RC Comp Config2";
 	          NVMreg[41].address=10;NVMreg[41].NVMID=1;NVMreg[41].name="VFF Config1";
 	          NVMreg[42].address=10;NVMreg[42].NVMID=2;NVMreg[42].name="VFF Config2";
 	          NVMreg[43].address=10;NVMreg[43].NVMID=3;NVMreg[43].name="Temp Res Config";
