@@ -44,7 +44,6 @@ namespace Comms
                 sp.RtsEnable = true;
                 sp.DtrEnable = true;
                 sp.Handshake = Handshake.None;
-                sp.ReceivedBytesThreshold = 1;
                 sp.ReadBufferSize = 1024;
                 sp.WriteBufferSize = 512;
                 sp.ReadTimeout = 500;
@@ -287,9 +286,6 @@ namespace Comms
             uint ret;
             int Count;
 
-            // Raised to the expected reply length for the read and restored to 1 afterwards so
-            // later single-byte calls see the default.
-            sp.ReceivedBytesThreshold = 2;
             buf[0] = I2C_AD1;  // I2C buffered read command
             buf[1] = (byte)(DevAddr * 2 + 1);
             buf[2] = AddrPtr;
@@ -299,7 +295,6 @@ namespace Comms
             // Read may return fewer than 2 bytes; retbuf starts zeroed, so missing bytes read as 0
             // and Count is not checked.
             Count = sp.Read(retbuf, 0, 2);
-            sp.ReceivedBytesThreshold = 1;
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordCount++;
             // Little-endian reassembly: reply bytes 0x34, 0x12 give 0x1234.
@@ -393,7 +388,6 @@ namespace Comms
             uint ret;
             int Count;
             
-            sp.ReceivedBytesThreshold = 2;
             buf[0] = I2C_AD2;  // I2C buffered read command
             buf[1] = (byte)(DevAddr * 2 + 1);
             buf[2] = (byte)((AddrPtr & 0xFF00) >> 8);
@@ -402,7 +396,6 @@ namespace Comms
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
             Count = sp.Read(retbuf, 0, 2);
-            sp.ReceivedBytesThreshold = 1;
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordFrom2ByteAddressCount++;
 
@@ -450,7 +443,6 @@ namespace Comms
             ulong ret;
             int Count;
 
-            sp.ReceivedBytesThreshold = 4;
             buf[0] = I2C_AD1;
             buf[1] = (byte)(DevAddr * 2 + 1);
             buf[2] = AddrPtr;
@@ -458,7 +450,6 @@ namespace Comms
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
             Count = sp.Read(retbuf, 0, 4);
-            sp.ReceivedBytesThreshold = 1;
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordCount++;
 
@@ -506,9 +497,8 @@ namespace Comms
             ulong ret;
             int Count;
 
-            // Threshold and requested count both follow retbuf.Length, so resizing the buffer
-            // keeps the frame and the read consistent.
-            sp.ReceivedBytesThreshold = retbuf.Length;
+            // The requested count follows retbuf.Length, so resizing the buffer keeps the frame and
+            // the read consistent.
             buf[0] = I2C_AD2;
             buf[1] = (byte)(DevAddr * 2 + 1);
             buf[2] = (byte)((AddrPtr & 0xFF00) >> 8);
@@ -517,7 +507,6 @@ namespace Comms
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
             Count = sp.Read(retbuf, 0, retbuf.Length);
-            sp.ReceivedBytesThreshold = 1;
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordFrom2ByteAddressCount++;
 
