@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using BodePlots;
 using Xunit;
@@ -72,12 +73,35 @@ namespace NCP81111.Tests
             Assert.Equal(1, Complex.GetQuadrant(Complex.ToComplex(0, 0)));
         }
 
-        private static Bitmap PaintInto(PictureBox box, Action<PaintEventArgs> paint)
+        // Shows the box in a window whose Paint event calls the plot's, as the program joins them,
+        // and reads back what the screen shows.
+        private static Bitmap ShowAndCapture(PictureBox box, Action<PaintEventArgs> paint)
         {
             Bitmap bmp = new Bitmap(box.Width, box.Height);
-            using (Graphics g = Graphics.FromImage(bmp))
+            using (Form form = new Form())
             {
-                paint(new PaintEventArgs(g, new Rectangle(0, 0, box.Width, box.Height)));
+                form.ClientSize = box.Size;
+                form.Controls.Add(box);
+                bool painted = false;
+                box.Paint += (sender, e) => { paint(e); painted = true; };
+                form.Show();
+                for (int i = 0; i < 300 && !painted; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                // Then the labels over the box.
+                for (int i = 0; i < 10; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.CopyFromScreen(box.PointToScreen(Point.Empty), Point.Empty, box.Size);
+                }
+                form.Controls.Remove(box);
+                form.Close();
             }
             return bmp;
         }
@@ -87,19 +111,30 @@ namespace NCP81111.Tests
             return box.Controls.OfType<Label>().Select(l => l.Text).Where(t => t != "").ToArray();
         }
 
-        private static bool Has(Bitmap bmp, Color color)
+        private static bool Has(Bitmap bmp, Rectangle area, Func<Color, bool> match)
         {
-            for (int x = 0; x < bmp.Width; x++)
+            for (int x = area.Left; x < area.Right; x++)
             {
-                for (int y = 0; y < bmp.Height; y++)
+                for (int y = area.Top; y < area.Bottom; y++)
                 {
-                    if (bmp.GetPixel(x, y).ToArgb() == color.ToArgb())
+                    if (match(bmp.GetPixel(x, y)))
                     {
                         return true;
                     }
                 }
             }
             return false;
+        }
+
+        // The curve in its colour, and text where only the labels stand: the title above the plot
+        // area and the level labels left of it.
+        private static void AssertDrawn(Bitmap bmp, Color curve)
+        {
+            Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(50, 20).ToArgb());
+            Assert.True(Has(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height), c => c.ToArgb() == curve.ToArgb()));
+            Func<Color, bool> ink = c => c.R < 128 && c.G < 128 && c.B < 128;
+            Assert.True(Has(bmp, new Rectangle(50, 0, bmp.Width - 70, 18), ink));
+            Assert.True(Has(bmp, new Rectangle(0, 20, 48, bmp.Height - 43), ink));
         }
 
         [Fact]
@@ -109,7 +144,7 @@ namespace NCP81111.Tests
             PictureBox box = new PictureBox { Width = 400, Height = 300 };
             BodeGain gain = new BodeGain(box, "Output filter");
             gain.AddGainPlot(OUTPUT_FILTER, Color.Red, 1, DashStyle.Solid);
-            Bitmap bmp = PaintInto(box, gain.Paint);
+            Bitmap bmp = ShowAndCapture(box, gain.Paint);
 
             // From about +1 dB down to about -112 dB at 10 MHz: 10 dB steps would need 14 levels,
             // so the grid goes in 20 dB steps from 20 down to -120.
@@ -117,8 +152,7 @@ namespace NCP81111.Tests
             Assert.Equal(new[] { "20dB", "0dB", "-20dB", "-40dB", "-60dB", "-80dB", "-100dB", "-120dB" }, texts.Where(t => t.EndsWith("dB")));
             Assert.Equal(new[] { "1k", "10k", "100k", "1M", "10M" }, texts.Where(t => !t.EndsWith("dB") && t != "Output filter"));
             Assert.Contains("Output filter", texts);
-            Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(50, 20).ToArgb());
-            Assert.True(Has(bmp, Color.Red));
+            AssertDrawn(bmp, Color.Red);
         }
 
         [Fact]
@@ -128,12 +162,11 @@ namespace NCP81111.Tests
             PictureBox box = new PictureBox { Width = 400, Height = 300 };
             BodePhase phase = new BodePhase(box, "Output filter");
             phase.AddPhasePlot(OUTPUT_FILTER, Color.Blue, 1, DashStyle.Solid);
-            Bitmap bmp = PaintInto(box, phase.Paint);
+            Bitmap bmp = ShowAndCapture(box, phase.Paint);
 
             // From 0 down to nearly -180 degrees, with a spare 45 degree band at each end.
             Assert.Equal(new[] { "45°", "0°", "-45°", "-90°", "-135°", "-180°", "-225°" }, Texts(box).Where(t => t.EndsWith("°")));
-            Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(50, 20).ToArgb());
-            Assert.True(Has(bmp, Color.Blue));
+            AssertDrawn(bmp, Color.Blue);
         }
     }
 }

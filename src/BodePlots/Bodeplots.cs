@@ -51,14 +51,14 @@ namespace BodePlots
         {
             myTitle = Title;
             Phase.BackColor = BodeBackColor;
-            Phase_Bitmap = new Bitmap(Phase.Width, Phase.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            Phase_Bitmap = new Bitmap(Phase.Width, Phase.Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
 
             //Creating PhaseLabel
             for (int z = 0; z < PhaseLabel.Length; z++)
             {
                 PhaseLabel[z] = new Label();
                 PhaseLabel[z].AutoSize = false;
-                PhaseLabel[z].Height = 12;
+                PhaseLabel[z].Height = 14;
                 PhaseLabel[z].Width = 40;
                 PhaseLabel[z].Location = new Point(10, 10);
                 PhaseLabel[z].Font = new Font(PhaseLabel[z].Font, FontStyle.Regular);
@@ -82,7 +82,7 @@ namespace BodePlots
             Phase.Controls.Add(PhaseTitle);
             PhaseTitle.AutoSize = false;
             PhaseTitle.Width = 270;
-            PhaseTitle.Height = 13;
+            PhaseTitle.Height = 14;
 
             PhaseTitle.Font = new Font(PhaseTitle.Font, FontStyle.Bold);
             PhaseTitle.TextAlign = ContentAlignment.TopCenter;

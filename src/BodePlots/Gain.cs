@@ -82,12 +82,12 @@ namespace BodePlots
             BodeMag.BackColor = BodeBackColor;
             // The box keeps its background colour; what shows comes from this bitmap, copied in
             // Paint.
-            Mag_Bitmap = new Bitmap(BodeMag.Width, BodeMag.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            Mag_Bitmap = new Bitmap(BodeMag.Width, BodeMag.Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
             for (int cnt=0; cnt < dBLabel.Length; cnt++)
             {
                 dBLabel[cnt] = new Label();
                 dBLabel[cnt].AutoSize = false;
-                dBLabel[cnt].Height = 12;
+                dBLabel[cnt].Height = 14;
                 dBLabel[cnt].Width = 50;
                 dBLabel[cnt].Location = new Point(0, 10);
                 dBLabel[cnt].Font = new Font(dBLabel[cnt].Font, FontStyle.Regular);
@@ -110,7 +110,7 @@ namespace BodePlots
             BodeMag.Controls.Add(GainTitle);
             GainTitle.AutoSize = false;
             GainTitle.Width = 270;
-            GainTitle.Height = 13;            
+            GainTitle.Height = 14;            
             GainTitle.Font = new Font(GainTitle.Font, FontStyle.Bold);
             GainTitle.TextAlign = ContentAlignment.TopCenter;
             GainTitle.Text = myTitle;
