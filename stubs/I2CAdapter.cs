@@ -46,7 +46,7 @@ namespace Stubs
         private static byte ChipAddr;
         private static byte[] Regs = new byte[0xDC];
         private static uint[] NVMWords = new uint[32];
-        // Values behind the 8-bit pointers: power code, TM, NVM address, DIN and DOUT.
+        // Values behind the Loadable 8-bit pointers.
         private static uint[] Loaded = new uint[0x100];
         private static Stream input = Console.OpenStandardInput();
         private static Stream output = Console.OpenStandardOutput();
@@ -156,6 +156,12 @@ namespace Stubs
             }
         }
 
+        // The 8-bit pointers that hold a written value: power code, TM, NVM address, DIN and DOUT.
+        private static bool Loadable(int pointer)
+        {
+            return pointer == USER_POWER_ || (pointer >= TEST_NVM_WRITE_TM_ && pointer <= TEST_NVM_READ_DOUT_);
+        }
+
         // Data travels low byte first; a register access of several bytes covers consecutive
         // registers, an NVM access one word.
         private static byte Write(byte addr, bool twoBytePointer, int pointer, byte[] data)
@@ -189,7 +195,7 @@ namespace Stubs
                 }
                 return NACK;
             }
-            if (pointer == USER_POWER_ || (pointer >= TEST_NVM_WRITE_TM_ && pointer <= TEST_NVM_READ_DOUT_))
+            if (Loadable(pointer))
             {
                 Loaded[pointer] = value;
                 return ACK;
@@ -228,7 +234,7 @@ namespace Stubs
             {
                 value = (uint)(Regs[STATUS_REG_LO] | (Regs[STATUS_REG_HI] << 8));
             }
-            else if (pointer == USER_POWER_ || (pointer >= TEST_NVM_WRITE_TM_ && pointer <= TEST_NVM_READ_DOUT_))
+            else if (Loadable(pointer))
             {
                 value = Loaded[pointer];
             }
