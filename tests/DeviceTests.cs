@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Runtime.InteropServices;
 using Comms;
 using GeneralFunctions;
@@ -78,6 +80,39 @@ namespace NCP81111.Tests
             Assert.NotEqual(0, VCP.SendByte(CHIP, 0x53));
             Assert.Equal(0xFF, VCP.ReceiveByte(NO_CHIP));
             Assert.NotEqual(0, VCP.HardwiredModeOffsetDisable());
+        }
+
+        // A second link whose far end answers a word read and then a double-word read, each reply
+        // in two pieces 200 ms apart, as a USB adapter may hand them on.
+        [Fact]
+        public void RepliesThatArriveInPiecesAreReadWhole()
+        {
+            const string SPLIT = "/dev/ttyUSB2";
+            string script = Path.GetTempFileName();
+            File.WriteAllText(script, "head -c4 >/dev/null; printf '\\064'; sleep .2; printf '\\022'\n"
+                + "head -c4 >/dev/null; printf '\\104\\063'; sleep .2; printf '\\042\\021'\nsleep 5\n");
+            Process link = Process.Start("socat", "pty,raw,echo=0,link=" + SPLIT + " EXEC:\"sh " + script + "\"");
+            SerialPort adapterPort = VCP.sp;
+            try
+            {
+                for (int i = 0; i < 50 && !File.Exists(SPLIT); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                VCP.sp = new SerialPort(SPLIT, 19200);
+                VCP.sp.ReadTimeout = 500;
+                VCP.sp.Open();
+                Assert.Equal(0x1234U, VCP.ReadWord(CHIP, 0x52));
+                Assert.Equal(0x11223344UL, VCP.ReadDoubleWord(CHIP, 0x65));
+            }
+            finally
+            {
+                VCP.sp.Close();
+                VCP.sp = adapterPort;
+                link.Kill();
+                File.Delete(SPLIT);
+                File.Delete(script);
+            }
         }
 
         [Fact]

@@ -88,8 +88,12 @@ namespace Comms
                 }
             }
 
-            // Returns null when no port answered with an accepted revision; the port that matched
-            // is left open in sp for later calls.
+            // Returns null when no port answered with an accepted revision, and closes the last one
+            // tried; the port that matched is left open in sp for later calls.
+            if (DevPort == null && sp.IsOpen)
+            {
+                sp.Close();
+            }
             return DevPort;
         }
 
@@ -292,9 +296,12 @@ namespace Comms
             buf[3] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            // Read may return fewer than 2 bytes; retbuf starts zeroed, so missing bytes read as 0
-            // and Count is not checked.
-            Count = sp.Read(retbuf, 0, 2);
+            // Read returns what has arrived so far, so it is called until both bytes are in.
+            Count = 0;
+            while (Count < 2)
+            {
+                Count += sp.Read(retbuf, Count, 2 - Count);
+            }
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordCount++;
             // Little-endian reassembly: reply bytes 0x34, 0x12 give 0x1234.
@@ -395,7 +402,11 @@ namespace Comms
             buf[4] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = sp.Read(retbuf, 0, 2);
+            Count = 0;
+            while (Count < 2)
+            {
+                Count += sp.Read(retbuf, Count, 2 - Count);
+            }
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordFrom2ByteAddressCount++;
 
@@ -449,7 +460,11 @@ namespace Comms
             buf[3] = 0x04;  // Reads 4 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = sp.Read(retbuf, 0, 4);
+            Count = 0;
+            while (Count < 4)
+            {
+                Count += sp.Read(retbuf, Count, 4 - Count);
+            }
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordCount++;
 
@@ -506,7 +521,11 @@ namespace Comms
             buf[4] = (byte)(retbuf.Length);   // Reads retbuf.Length bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = sp.Read(retbuf, 0, retbuf.Length);
+            Count = 0;
+            while (Count < retbuf.Length)
+            {
+                Count += sp.Read(retbuf, Count, retbuf.Length - Count);
+            }
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordFrom2ByteAddressCount++;
 
