@@ -188,28 +188,34 @@ namespace BodePlots
             // The frame is drawn into an off-screen bitmap and then copied in one step. Grid
             // first, then the traces, then the frame last so it stays on top of the traces.
             Graphics Phase = Graphics.FromImage(Phase_Bitmap);
-            _MinMax Phase_minmax = new _MinMax();
-            Phase.Clear(BodeBackColor);
-            DrawPhaseFreqGrid(Phase);
-            // Min and max must be computed before the phase grid and labels, since both depend on
-            // NumLevels.
-            GetPhaseMinMax(ref Phase_minmax);
-            DrawPhaseGrid(Phase, Phase_minmax);
-            PlacePhaseLabels(Phase_minmax);
-            PlotPhase(Phase,Phase_minmax);
-            DrawPhaseBoundary(Phase);
-
-            Graphics graphics = e.Graphics;
-
             try
             {
-                graphics.DrawImage(Phase_Bitmap, 0, 0, Phase_Bitmap.Width, Phase_Bitmap.Height);
+                _MinMax Phase_minmax = new _MinMax();
+                Phase.Clear(BodeBackColor);
+                DrawPhaseFreqGrid(Phase);
+                // Min and max must be computed before the phase grid and labels, since both depend
+                // on NumLevels.
+                GetPhaseMinMax(ref Phase_minmax);
+                DrawPhaseGrid(Phase, Phase_minmax);
+                PlacePhaseLabels(Phase_minmax);
+                PlotPhase(Phase,Phase_minmax);
+                DrawPhaseBoundary(Phase);
+
+                Graphics graphics = e.Graphics;
+
+                try
+                {
+                    graphics.DrawImage(Phase_Bitmap, 0, 0, Phase_Bitmap.Width, Phase_Bitmap.Height);
+                }
+                catch (Exception error)
+                {
+                    String test = error.Message;
+                }
             }
-            catch (Exception error)
+            finally
             {
-                String test = error.Message;
+                Phase.Dispose();
             }
-            Phase.Dispose();
         }
 
         private void DrawPhaseFreqGrid(System.Drawing.Graphics Phase)

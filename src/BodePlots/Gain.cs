@@ -199,30 +199,35 @@ namespace BodePlots
         {
             // Everything is drawn into the bitmap first and then copied in one DrawImage call.
             Graphics g = Graphics.FromImage(Mag_Bitmap);
-            _MinMax dB = new _MinMax();
-
-            g.Clear(BodeBackColor);
-
-            DrawGainFreqGrid(g);
-
-            //mag
-            GetGainMinMax(ref dB);
-            DrawGainGrid(g, dB);
-            PlaceGainLabels(dB);
-            PlotGain(g, dB);
-            DrawGainBoundary(g);
-
-            Graphics dspG = e.Graphics;
             try
             {
-                dspG.DrawImage(Mag_Bitmap, 0, 0, Mag_Bitmap.Width, Mag_Bitmap.Height);
-            }
-            catch (Exception Oops)
-            {
-                string s = Oops.Message;
-            }
+                _MinMax dB = new _MinMax();
 
-            g.Dispose();
+                g.Clear(BodeBackColor);
+
+                DrawGainFreqGrid(g);
+
+                //mag
+                GetGainMinMax(ref dB);
+                DrawGainGrid(g, dB);
+                PlaceGainLabels(dB);
+                PlotGain(g, dB);
+                DrawGainBoundary(g);
+
+                Graphics dspG = e.Graphics;
+                try
+                {
+                    dspG.DrawImage(Mag_Bitmap, 0, 0, Mag_Bitmap.Width, Mag_Bitmap.Height);
+                }
+                catch (Exception Oops)
+                {
+                    string s = Oops.Message;
+                }
+            }
+            finally
+            {
+                g.Dispose();
+            }
         }
         private void DrawGainFreqGrid(Graphics dB)
         {
@@ -270,7 +275,7 @@ namespace BodePlots
             dB.max = Math.Ceiling(dB.max / dBResolution) * dBResolution;
             dB.min = Math.Floor(dB.min / dBResolution) * dBResolution;
             // Counts grid lines including both ends; if every gain is a multiple of the step and
-            // equal, this is 1 and the spacing below divides by zero, giving infinite dy.
+            // equal, this is 1 and the single label sits on the top line, where dB2Y puts the plot.
             dB.NumLevels = (int) (1 + Math.Abs(dB.max - dB.min) / dBResolution);
             //Choose dB size that fits the grid
             if (dB.NumLevels > 8)
@@ -298,7 +303,7 @@ namespace BodePlots
         }
         private void PlaceGainLabels(_MinMax dBminmax)
         {
-            double dy = Yrange / (dBminmax.NumLevels - 1);
+            double dy = Yrange / Math.Max(dBminmax.NumLevels - 1, 1);
             int i;
             for ( i = 0; i < dBminmax.NumLevels; i++)
             {
