@@ -1581,8 +1581,8 @@ namespace RegisterMap
             reg[91].bitname[7] = "7";
             reg[91].bitname[6] = "6";
             reg[91].bitname[5] = "5: era_int_counter_dec_div_ps1 2";
-            reg[91].bitname[4] = "4: era_int_counter_dec_div_ps1 4";
-            reg[91].bitname[3] = "3: era_int_counter_dec_div_ps1 3";
+            reg[91].bitname[4] = "4: era_int_counter_dec_div_ps1 1";
+            reg[91].bitname[3] = "3: era_int_counter_dec_div_ps1 0";
             reg[91].bitname[2] = "2: era_int_counter_inc_div_ps1 2";
             reg[91].bitname[1] = "1: era_int_counter_inc_div_ps1 1";
             reg[91].bitname[0] = "0: era_int_counter_inc_div_ps1 0";
@@ -1647,7 +1647,7 @@ namespace RegisterMap
             reg[95].bitname[6] = "6: rc_comp_r1_sel_ps123 2";
             reg[95].bitname[5] = "5: rc_comp_r1_sel_ps123 1";
             reg[95].bitname[4] = "4: rc_comp_r1_sel_ps123 0";
-            reg[95].bitname[3] = "3: rc_comp_r1_sel_ps0 3 3";
+            reg[95].bitname[3] = "3: rc_comp_r1_sel_ps0 3";
             reg[95].bitname[2] = "2: rc_comp_r1_sel_ps0 2";
             reg[95].bitname[1] = "1: rc_comp_r1_sel_ps0 1";
             reg[95].bitname[0] = "0: rc_comp_r1_sel_ps0 0";
@@ -1950,14 +1950,14 @@ namespace RegisterMap
             reg[113].name = "DAC Fine Trim PS23";
             reg[113].address = 0x71;
             reg[113].defaultvalue = 0x00;
-            reg[113].bitname[7] = "7: dac_fine_trim_ps1 7";
-            reg[113].bitname[6] = "6: dac_fine_trim_ps1 6";
-            reg[113].bitname[5] = "5: dac_fine_trim_ps1 5";
-            reg[113].bitname[4] = "4: dac_fine_trim_ps1 4";
-            reg[113].bitname[3] = "3: dac_fine_trim_ps1 3";
-            reg[113].bitname[2] = "2: dac_fine_trim_ps1 2";
-            reg[113].bitname[1] = "1: dac_fine_trim_ps1 1";
-            reg[113].bitname[0] = "0: dac_fine_trim_ps1 0";
+            reg[113].bitname[7] = "7: dac_fine_trim_ps23 7";
+            reg[113].bitname[6] = "6: dac_fine_trim_ps23 6";
+            reg[113].bitname[5] = "5: dac_fine_trim_ps23 5";
+            reg[113].bitname[4] = "4: dac_fine_trim_ps23 4";
+            reg[113].bitname[3] = "3: dac_fine_trim_ps23 3";
+            reg[113].bitname[2] = "2: dac_fine_trim_ps23 2";
+            reg[113].bitname[1] = "1: dac_fine_trim_ps23 1";
+            reg[113].bitname[0] = "0: dac_fine_trim_ps23 0";
             reg[113].rw = true;
 
             //--------------------------------------------------------//
