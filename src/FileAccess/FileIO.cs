@@ -6,10 +6,16 @@ namespace FileAccess
     {
         public static string ReadTextFile(string filepath)
         {
-            // The reader is not closed if ReadToEnd throws.
             TextReader tr = new StreamReader(filepath);
-            string filedata = tr.ReadToEnd();
-            tr.Close();
+            string filedata;
+            try
+            {
+                filedata = tr.ReadToEnd();
+            }
+            finally
+            {
+                tr.Close();
+            }
             return filedata;
         }
 
@@ -17,16 +23,28 @@ namespace FileAccess
         {
             // Replaces any existing file content at appPath.
             TextWriter tw = new StreamWriter(appPath);
-            tw.Write(filecontents);
-            tw.Close();
+            try
+            {
+                tw.Write(filecontents);
+            }
+            finally
+            {
+                tw.Close();
+            }
         }
 
         public static void WriteLineToFile(string appPath, string linecontents)
         {
             // If file does not exist, create it
             TextWriter tw = new StreamWriter(appPath, true);
-            tw.WriteLine(linecontents);
-            tw.Close();
+            try
+            {
+                tw.WriteLine(linecontents);
+            }
+            finally
+            {
+                tw.Close();
+            }
         }
     }
 }
