@@ -296,12 +296,7 @@ namespace Comms
             buf[3] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            // Read returns what has arrived so far, so it is called until both bytes are in.
-            Count = 0;
-            while (Count < 2)
-            {
-                Count += sp.Read(retbuf, Count, 2 - Count);
-            }
+            Count = ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordCount++;
             // Little-endian reassembly: reply bytes 0x34, 0x12 give 0x1234.
@@ -402,11 +397,7 @@ namespace Comms
             buf[4] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = 0;
-            while (Count < 2)
-            {
-                Count += sp.Read(retbuf, Count, 2 - Count);
-            }
+            Count = ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordFrom2ByteAddressCount++;
 
@@ -460,11 +451,7 @@ namespace Comms
             buf[3] = 0x04;  // Reads 4 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = 0;
-            while (Count < 4)
-            {
-                Count += sp.Read(retbuf, Count, 4 - Count);
-            }
+            Count = ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordCount++;
 
@@ -521,16 +508,24 @@ namespace Comms
             buf[4] = (byte)(retbuf.Length);   // Reads retbuf.Length bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = 0;
-            while (Count < retbuf.Length)
-            {
-                Count += sp.Read(retbuf, Count, retbuf.Length - Count);
-            }
+            Count = ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordFrom2ByteAddressCount++;
 
             ret = ((ulong)retbuf[3] << 24) + ((ulong)retbuf[2] << 16) + ((ulong)retbuf[1] << 8) + ((ulong)retbuf[0]);
             return ret;
+        }
+
+        // Read returns what has arrived so far, so it is called until retbuf holds the whole reply;
+        // a reply that stops short times out after ReadTimeout.
+        private static int ReadReply(byte[] retbuf)
+        {
+            int Count = 0;
+            while (Count < retbuf.Length)
+            {
+                Count += sp.Read(retbuf, Count, retbuf.Length - Count);
+            }
+            return Count;
         }
 
         /// <summary>
