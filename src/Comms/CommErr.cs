@@ -116,59 +116,59 @@ namespace Comms
             // An ID outside 1..14 is still appended to the list but changes no counter.
             switch (ErrID)
             {
-                case SENDBYTE: // SENDBYTE
+                case SENDBYTE:
                     myTotalSendByteErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case RECEIVEBYTE: // RECEIVEBYTE
+                case RECEIVEBYTE:
                     myTotalReceiveByteErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEBYTE: // WRITEBYTE
+                case WRITEBYTE:
                     myTotalWriteByteErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READBYTE: // READBYTE
+                case READBYTE:
                     myTotalReadByteErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEWORD: // WRITEWORD
+                case WRITEWORD:
                     myTotalWriteWordErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READWORD: // READWORD
+                case READWORD:
                     myTotalReadWordErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEBYTETO2BYTEADDRESS: // WRITEBYTETO2BYTEADDRESS
+                case WRITEBYTETO2BYTEADDRESS:
                     myTotalWriteByteTo2ByteAddressErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READBYTEFROM2BYTEADDRESS: // READBYTEFROM2BYTEADDRESS
+                case READBYTEFROM2BYTEADDRESS:
                     myTotalReadByteFrom2ByteAddressErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEWORDTO2BYTEADDRESS: // WRITEWORDTO2BYTEADDRESS
+                case WRITEWORDTO2BYTEADDRESS:
                     myTotalWriteWordTo2ByteAddressErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READWORDFROM2BYTEADDRESS: // READWORDFROM2BYTEADDRESS
+                case READWORDFROM2BYTEADDRESS:
                     myTotalReadWordFrom2ByteAddressErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEDOUBLEWORD: // WRITEDOUBLEWORD
+                case WRITEDOUBLEWORD:
                     myTotalWriteDoubleWordErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READDOUBLEWORD: // READDOUBLEWORD
+                case READDOUBLEWORD:
                     myTotalReadDoubleWordErrCount++;
                     myTotalReadErrCount++;
                     break;
-                case WRITEDOUBLEWORDTO2BYTEADDRESS: // WRITEDOUBLEWORDTO2BYTEADDRESS
+                case WRITEDOUBLEWORDTO2BYTEADDRESS:
                     myTotalWriteDoubleWordTo2ByteAddressErrCount++;
                     myTotalWriteErrCount++;
                     break;
-                case READDOUBLEWORDFROM2BYTEADDRESS: // READDOUBLEWORDFROM2BYTEADDRESS
+                case READDOUBLEWORDFROM2BYTEADDRESS:
                     myTotalReadDoubleWordFrom2ByteAddressErrCount++;
                     myTotalReadErrCount++;
                     break;
