@@ -288,7 +288,6 @@ namespace Comms
             byte[] buf = new byte[4];  // Buffer to send to I2C slave
             byte[] retbuf = new byte[2];  // Buffer to receive back from I2C slave
             uint ret;
-            int Count;
 
             buf[0] = I2C_AD1;  // I2C buffered read command
             buf[1] = (byte)(DevAddr * 2 + 1);
@@ -296,7 +295,7 @@ namespace Comms
             buf[3] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = ReadReply(retbuf);
+            ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordCount++;
             // Little-endian reassembly: reply bytes 0x34, 0x12 give 0x1234.
@@ -388,7 +387,6 @@ namespace Comms
             byte[] buf = new byte[5];  // Buffer to send to I2C slave
             byte[] retbuf = new byte[2];  // Buffer to receive back from I2C slave
             uint ret;
-            int Count;
             
             buf[0] = I2C_AD2;  // I2C buffered read command
             buf[1] = (byte)(DevAddr * 2 + 1);
@@ -397,7 +395,7 @@ namespace Comms
             buf[4] = 0x02;  // Reads 2 bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = ReadReply(retbuf);
+            ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadWordFrom2ByteAddressCount++;
 
@@ -408,10 +406,8 @@ namespace Comms
 
         public static byte WriteDoubleWord(byte DevAddr, byte AddrPtr, ulong NVMData)
         {
-            byte[] buf = null;  // Buffer to send to I2C slave
+            byte[] buf = new byte[8];  // Buffer to send to I2C slave
             byte ret;
-
-            buf = new byte[8];  // Writes 4 bytes
 
             buf[0] = I2C_AD1;
             buf[1] = (byte)(DevAddr * 2);
@@ -443,7 +439,6 @@ namespace Comms
             byte[] buf = new byte[4];  // Buffer to send to I2C slave
             byte[] retbuf = new byte[4];  // Buffer to receive back from I2C slave
             ulong ret;
-            int Count;
 
             buf[0] = I2C_AD1;
             buf[1] = (byte)(DevAddr * 2 + 1);
@@ -451,7 +446,7 @@ namespace Comms
             buf[3] = 0x04;  // Reads 4 bytes
             sp.Write(buf, 0, 4);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = ReadReply(retbuf);
+            ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordCount++;
 
@@ -463,10 +458,9 @@ namespace Comms
         // Use when DevAddr is 8 bits wide and AddrPtr is 16 bits
         public static byte WriteDoubleWordTo2ByteAddress(byte DevAddr, uint AddrPtr, ulong NVMData)
         {
-            byte[] buf = null;
+            byte[] buf = new byte[9];
             byte ret;
 
-            buf = new byte[9];
             buf[0] = I2C_AD2;
             buf[1] = (byte)(DevAddr * 2);
             buf[2] = (byte)((AddrPtr & 0xFF00) >> 8);
@@ -497,7 +491,6 @@ namespace Comms
             byte[] buf = new byte[5];  // Buffer to send to I2C slave
             byte[] retbuf = new byte[4];
             ulong ret;
-            int Count;
 
             // The requested count follows retbuf.Length, so resizing the buffer keeps the frame and
             // the read consistent.
@@ -508,7 +501,7 @@ namespace Comms
             buf[4] = (byte)(retbuf.Length);   // Reads retbuf.Length bytes
             sp.Write(buf, 0, 5);
             System.Threading.Thread.Sleep(READ_DELAY2);
-            Count = ReadReply(retbuf);
+            ReadReply(retbuf);
             CommErr.TotalReadCount++;  // Update CommErr object
             CommErr.TotalReadDoubleWordFrom2ByteAddressCount++;
 
@@ -518,14 +511,13 @@ namespace Comms
 
         // Read returns what has arrived so far, so it is called until retbuf holds the whole reply;
         // a reply that stops short times out after ReadTimeout.
-        private static int ReadReply(byte[] retbuf)
+        private static void ReadReply(byte[] retbuf)
         {
             int Count = 0;
             while (Count < retbuf.Length)
             {
                 Count += sp.Read(retbuf, Count, retbuf.Length - Count);
             }
-            return Count;
         }
 
         /// <summary>
