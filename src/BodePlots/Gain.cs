@@ -229,7 +229,7 @@ namespace BodePlots
                 g.Dispose();
             }
         }
-        private void DrawGainFreqGrid(Graphics dB)
+        private void DrawGainFreqGrid(Graphics g)
         {
             myPen.Color = GridColor;
             myPen.DashStyle = DashStyle.Solid;
@@ -241,7 +241,7 @@ namespace BodePlots
                 for (int cnt = 0; cnt < 9; cnt++)
                 {
                     double x = F2X((cnt + 1) * Math.Pow(10, dec + myFirstDecade));
-                    dB.DrawLine(myPen, (int)x, TopBorder, (int)x, (int)(TopBorder + Yrange));
+                    g.DrawLine(myPen, (int)x, TopBorder, (int)x, (int)(TopBorder + Yrange));
                 }
             }
          }
@@ -256,7 +256,7 @@ namespace BodePlots
             {
                 // Floating-point accumulation of the step can stop the loop just short of the last
                 // decade end, leaving the top frequency unsampled.
-                for (double x = (double)myFirstDecade; x <= (double) myFirstDecade + myNumDecades; x = x + BodeIncrement)
+                for (double x = myFirstDecade; x <= myFirstDecade + myNumDecades; x = x + BodeIncrement)
                 {
                     double Freq = Math.Pow(10, x);
                     double _gain = Response.Gain(Freq, PlotInfoList[cnt].PlotID);
@@ -288,7 +288,7 @@ namespace BodePlots
                 dB.NumLevels = (int)(1 + Math.Abs(dB.max - dB.min) / dBResolution);
             }
         }
-        private void DrawGainGrid(Graphics dB, _MinMax dBminmax)
+        private void DrawGainGrid(Graphics g, _MinMax dBminmax)
         {
             myPen.Color = GridColor;
             myPen.DashStyle = DashStyle.Solid;
@@ -298,7 +298,7 @@ namespace BodePlots
             // Skips the first and last levels; the boundary rectangle draws those edges.
             for (i = 1 ; i < dBminmax.NumLevels - 1; i++)
             {
-                dB.DrawLine(myPen, LeftBorder, (int)(i * dy + TopBorder), (int)(LeftBorder + Xrange), (int)(i * dy + TopBorder));
+                g.DrawLine(myPen, LeftBorder, (int)(i * dy + TopBorder), (int)(LeftBorder + Xrange), (int)(i * dy + TopBorder));
             }
         }
         private void PlaceGainLabels(_MinMax dBminmax)
@@ -315,7 +315,7 @@ namespace BodePlots
             for (i = dBminmax.NumLevels; i < dBLabel.Length; i++)
                 dBLabel[i].Text = "";
         }
-        private void PlotGain(Graphics dB, _MinMax dBminmax)
+        private void PlotGain(Graphics g, _MinMax dBminmax)
         {
             for (int cnt=0; cnt < PlotInfoList.Count; cnt++)
             {
@@ -329,7 +329,7 @@ namespace BodePlots
                 
                 // Dashed and dotted pens use a 20x coarser step so their pattern stays visible
                 // instead of being broken up by tiny segments.
-                for (double x = (double)myFirstDecade; x <= (double)myFirstDecade + myNumDecades; x = x+( myPen.DashStyle == DashStyle.Solid ? BodeIncrement : DotBodeIncrement))
+                for (double x = myFirstDecade; x <= myFirstDecade + myNumDecades; x = x+( myPen.DashStyle == DashStyle.Solid ? BodeIncrement : DotBodeIncrement))
                 {
                     double Freq = Math.Pow(10, x);
                     double _gain = Response.Gain(Freq, PlotInfoList[cnt].PlotID);
@@ -339,20 +339,20 @@ namespace BodePlots
                     // still advances so the next segment begins at this sample.
                     if (_gain >= dBminmax.min)
                     {
-                        dB.DrawLine(myPen, (int)x1, (int)y1, (int)x2, (int)y2);
+                        g.DrawLine(myPen, x1, y1, x2, y2);
                     }
                     x1 = x2;
                     y1 = y2;
                 }
             }
         }
-        private void DrawGainBoundary(Graphics dB)
+        private void DrawGainBoundary(Graphics g)
         {
             myPen.DashStyle = DashStyle.Solid;
             myPen.Width = 1;
             myPen.Color = Color.Black;
             Rectangle myRect = new Rectangle(LeftBorder, TopBorder, (int)Xrange, (int)Yrange);
-            dB.DrawRectangle(myPen, myRect);
+            g.DrawRectangle(myPen, myRect);
         }
     }
 }
