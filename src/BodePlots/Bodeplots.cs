@@ -118,7 +118,7 @@ namespace BodePlots
             }
             // Labels past the last decade are cleared. The array holds 11, so NumDecades may be at
             // most 10.
-            for (int j = (NumDecades + 1); j < 11; j++)
+            for (int j = (NumDecades + 1); j < PhaseFreqLabel.Length; j++)
             {
                 PhaseFreqLabel[j].Text = "";
             }
@@ -157,29 +157,29 @@ namespace BodePlots
 
         private string GetFreqLabel(double Freq)
         {
-            int Count;
-            int CurrentLength = 0;
-            Count = (int)Math.Log10(Freq);
+            int decade;
+            int unitCount = 0;
+            decade = (int)Math.Log10(Freq);
             // Divides by 1000 until at most three integer digits remain, counting the steps to
             // choose a prefix. Example: 10^5 becomes 100 with one step, so the label reads "100k".
-            while (Count > 2)
+            while (decade > 2)
             {
                 Freq = Freq / 1000;
-                Count = (int)Math.Log10(Freq);
-                CurrentLength++;
+                decade = (int)Math.Log10(Freq);
+                unitCount++;
             }
-            string Length;
-            switch (CurrentLength)
+            string s;
+            switch (unitCount)
             {
-                case 0: Length = ""; break;
-                case 1: Length = "k"; break;
-                case 2: Length = "M"; break;
-                case 3: Length = "G"; break;
-                case 4: Length = "T"; break;
-                case 5: Length = "P"; break;
-                default: Length = ""; break;
+                case 0: s = ""; break;
+                case 1: s = "k"; break;
+                case 2: s = "M"; break;
+                case 3: s = "G"; break;
+                case 4: s = "T"; break;
+                case 5: s = "P"; break;
+                default: s = ""; break;
             }
-            return Freq.ToString() + Length;
+            return Freq.ToString() + s;
         }
 
 
@@ -187,19 +187,19 @@ namespace BodePlots
         {
             // The frame is drawn into an off-screen bitmap and then copied in one step. Grid
             // first, then the traces, then the frame last so it stays on top of the traces.
-            Graphics Phase = Graphics.FromImage(Phase_Bitmap);
+            Graphics g = Graphics.FromImage(Phase_Bitmap);
             try
             {
                 _MinMax Phase_minmax = new _MinMax();
-                Phase.Clear(BodeBackColor);
-                DrawPhaseFreqGrid(Phase);
+                g.Clear(BodeBackColor);
+                DrawPhaseFreqGrid(g);
                 // Min and max must be computed before the phase grid and labels, since both depend
                 // on NumLevels.
                 GetPhaseMinMax(ref Phase_minmax);
-                DrawPhaseGrid(Phase, Phase_minmax);
+                DrawPhaseGrid(g, Phase_minmax);
                 PlacePhaseLabels(Phase_minmax);
-                PlotPhase(Phase,Phase_minmax);
-                DrawPhaseBoundary(Phase);
+                PlotPhase(g,Phase_minmax);
+                DrawPhaseBoundary(g);
 
                 Graphics graphics = e.Graphics;
 
@@ -214,11 +214,11 @@ namespace BodePlots
             }
             finally
             {
-                Phase.Dispose();
+                g.Dispose();
             }
         }
 
-        private void DrawPhaseFreqGrid(System.Drawing.Graphics Phase)
+        private void DrawPhaseFreqGrid(System.Drawing.Graphics g)
         {
             myPen.Color = GridColor;
             myPen.DashStyle = DashStyle.Solid;
@@ -228,8 +228,8 @@ namespace BodePlots
             {
                 for (int j = 0; j < 9; j++)
                 {
-                    double position = F2X((j + 1) * Math.Pow(10, (double)(i + FirstDecade)));
-                    Phase.DrawLine(myPen, (int)position, TopBorder, (int)position, (int)(TopBorder + Yrange));
+                    double position = F2X((j + 1) * Math.Pow(10, i + FirstDecade));
+                    g.DrawLine(myPen, (int)position, TopBorder, (int)position, (int)(TopBorder + Yrange));
                 }
             }
         }
@@ -243,12 +243,12 @@ namespace BodePlots
             double value;
             for (int i = 0; i < PlotInfoList.Count; i++)
             {
-                double freq;
+                double logFreq;
                 // Sweeps log10(frequency) in steps of 0.005 decade, which gives 200 samples per
                 // decade, across every registered plot. Only the overall extremes are kept.
-                for (freq = FirstDecade; freq <= (FirstDecade + NumDecades); freq = freq + BodeIncrement)
+                for (logFreq = FirstDecade; logFreq <= (FirstDecade + NumDecades); logFreq = logFreq + BodeIncrement)
                 {                    
-                    value = Response.Phase(Math.Pow(10,freq), PlotInfoList[i].PlotID, false);
+                    value = Response.Phase(Math.Pow(10,logFreq), PlotInfoList[i].PlotID, false);
                     if (value > max)
                     {
                         max = value;
@@ -259,40 +259,40 @@ namespace BodePlots
                     }
                 }
             }
-            Phase.max = (double)Math.Round((double)max);
-            Phase.min = (double)Math.Round((double)min);
+            Phase.max = Math.Round(max);
+            Phase.min = Math.Round(min);
             if (Phase.max >= 0)
             {
                 // Rounds the top of the phase axis up to a multiple of 45 with at least one spare
                 // band above the data, so the trace never touches the upper frame. C# % keeps the
                 // sign of the dividend, so positive and negative values need separate branches.
                 // Example: 100 gives 100 + 90 - 10 = 180, and 90 gives 135.
-                Phase.max = ((Phase.max % 45) != 0) ? (Phase.max + 90 - (Phase.max % 45)) : (Phase.max + 45);
+                Phase.max = ((Phase.max % PhaseResolution) != 0) ? (Phase.max + 90 - (Phase.max % PhaseResolution)) : (Phase.max + PhaseResolution);
             }
             else {
                 // For negative values the remainder is negative, so adding 45 minus it lands on
                 // the next multiple of 45 upward. Example: -100 % 45 = -10, so -100 + 45 + 10 =
                 // -45, and an exact -90 gives -45.
-                Phase.max = ((Phase.max % 45) != 0) ? (Phase.max + 45 - (Phase.max % 45)) : (Phase.max + 45);
+                Phase.max = ((Phase.max % PhaseResolution) != 0) ? (Phase.max + PhaseResolution - (Phase.max % PhaseResolution)) : (Phase.max + PhaseResolution);
             }
             if (Phase.min >= 0)
             {
                 // Rounds the bottom of the axis down to a multiple of 45 with a margin, mirroring
                 // the max branch. Example: 100 gives 100 - 45 - 10 = 45, and 90 gives 45.
-                Phase.min = ((Phase.min % 45) != 0) ? (Phase.min - 45 - (Phase.min % 45)) : (Phase.min - 45);
+                Phase.min = ((Phase.min % PhaseResolution) != 0) ? (Phase.min - PhaseResolution - (Phase.min % PhaseResolution)) : (Phase.min - PhaseResolution);
             }
             else
             {
                 // Example: -100 % 45 = -10, so -100 - 90 + 10 = -180, and an exact -90 gives -135.
-                Phase.min = ((Phase.min % 45) != 0) ? (Phase.min - 90 - (Phase.min % 45)) : (Phase.min - 45);
+                Phase.min = ((Phase.min % PhaseResolution) != 0) ? (Phase.min - 90 - (Phase.min % PhaseResolution)) : (Phase.min - PhaseResolution);
             }
             // Counts the gridline levels including both ends, one per 45 degrees. Example: max 180
             // and min -180 give 9 levels. PhaseLabel holds 30 entries, so the span must stay
             // within 29 steps of 45.
-            Phase.NumLevels = (int)((1 + (System.Math.Abs(Phase.max - Phase.min) / 45)));
+            Phase.NumLevels = (int)((1 + (System.Math.Abs(Phase.max - Phase.min) / PhaseResolution)));
         }
 
-        private void DrawPhaseGrid(System.Drawing.Graphics Phase, _MinMax Phaseminmax)
+        private void DrawPhaseGrid(System.Drawing.Graphics g, _MinMax Phaseminmax)
         {
             myPen.Color = GridColor;
             myPen.DashStyle = DashStyle.Solid;
@@ -305,7 +305,7 @@ namespace BodePlots
 
             for (index = 1; index < Phaseminmax.NumLevels - 1; index++)
             {
-                Phase.DrawLine(myPen, LeftBorder, (int)((index * Spacing) + TopBorder), (int)(LeftBorder + Xrange), (int)((index * Spacing) + TopBorder));
+                g.DrawLine(myPen, LeftBorder, (int)((index * Spacing) + TopBorder), (int)(LeftBorder + Xrange), (int)((index * Spacing) + TopBorder));
             }
         }
 
@@ -316,7 +316,7 @@ namespace BodePlots
             double Spacing=Yrange/(Phase_minmax.NumLevels-1);
             for (int index = 0; index < Phase_minmax.NumLevels; index++)
             {
-                PhaseLabel[index].Text = (Phase_minmax.max - (index * 45)).ToString() + "°";
+                PhaseLabel[index].Text = (Phase_minmax.max - (index * PhaseResolution)).ToString() + "°";
                 PhaseLabel[index].Location = new Point(5, (int)(index * Spacing + TopBorder - (PhaseLabel[index].Height / 2)));
             }
             // Blanks the unused labels left over from an earlier paint that had more levels.
@@ -326,7 +326,7 @@ namespace BodePlots
             }
         }
 
-        private void PlotPhase(System.Drawing.Graphics Phase, _MinMax Phase_minmax)
+        private void PlotPhase(System.Drawing.Graphics g, _MinMax Phase_minmax)
         {
             for (int n = 0; n < PlotInfoList.Count; n++)
             {
@@ -335,43 +335,43 @@ namespace BodePlots
                 myPen.Color = PlotInfoList[n].PlotColor;
 
                 int Current_X;
-                int Next_X=(int)F2X(Math.Pow(10, FirstDecade));
+                int Prev_X=(int)F2X(Math.Pow(10, FirstDecade));
                 int Current_Y;
                 // Seeds the segment start at the first decade, so the first pass draws a
                 // zero-length segment.
-                int Next_Y = (int)Phase2Y(Response.Phase(Math.Pow(10, FirstDecade), PlotInfoList[n].PlotID, true), Phase_minmax);
+                int Prev_Y = (int)Phase2Y(Response.Phase(Math.Pow(10, FirstDecade), PlotInfoList[n].PlotID, true), Phase_minmax);
+                double logFreq;
                 double freq;
-                double freq1;
                 double Angle;
                 // Dashed and dotted plots step ten times coarser (0.05 decade), so dash patterns
                 // are not lost across many very short segments. The step is read from the pen each
                 // pass, which has already been set for this plot.
-                for (freq = FirstDecade; freq <= (FirstDecade + NumDecades); freq = freq + (myPen.DashStyle == DashStyle.Solid ? BodeIncrement : DotBodeIncrement))
+                for (logFreq = FirstDecade; logFreq <= (FirstDecade + NumDecades); logFreq = logFreq + (myPen.DashStyle == DashStyle.Solid ? BodeIncrement : DotBodeIncrement))
                 {                 
-                    freq1 = Math.Pow(10, freq);
-                    Angle = Response.Phase(freq1, PlotInfoList[n].PlotID, false);
-                    Current_X = (int)F2X(freq1);
+                    freq = Math.Pow(10, logFreq);
+                    Angle = Response.Phase(freq, PlotInfoList[n].PlotID, false);
+                    Current_X = (int)F2X(freq);
                     Current_Y = (int)Phase2Y(Angle, Phase_minmax);
                     // Segments whose end point falls below the axis minimum are skipped, but the
                     // previous point still advances, so the trace resumes cleanly from the next
                     // sample.
                     if (Angle >= Phase_minmax.min)
                     {
-                        Phase.DrawLine(myPen, Next_X, Next_Y, Current_X, Current_Y);
+                        g.DrawLine(myPen, Prev_X, Prev_Y, Current_X, Current_Y);
                     }
-                    Next_X = Current_X;
-                    Next_Y = Current_Y;
+                    Prev_X = Current_X;
+                    Prev_Y = Current_Y;
                 }
             }
         }
-        private void DrawPhaseBoundary(System.Drawing.Graphics Phase)
+        private void DrawPhaseBoundary(System.Drawing.Graphics g)
         {
             myPen.Color = Color.Black;
             myPen.DashStyle = DashStyle.Solid;
             myPen.Width = 1;
 
             Rectangle rect = new Rectangle(LeftBorder, TopBorder, (int)Xrange, (int)Yrange);
-            Phase.DrawRectangle(myPen, rect);
+            g.DrawRectangle(myPen, rect);
 
         }
 
