@@ -394,25 +394,20 @@ namespace BodePlots
 
         public static double Gain(double f, int BodeID)
         {
-            comp Num2 = CalcComplexResult(f, BodeID);
-            return Complex.dBMag(Num2);
+            return Complex.dBMag(CalcComplexResult(f, BodeID));
         }
 
         public static double Phase(double f, int BodeID, bool InitFreq)
         {
-            comp Resultant = CalcComplexResult(f, BodeID);
-            double phase_num = Complex.Angle(Resultant);
-            return phase_num;
+            return Complex.Angle(CalcComplexResult(f, BodeID));
         }
 
         private static comp CalcComplexResult(double f, int BodeID){
-            comp zFilter = new comp();
+            comp zFilter;
             comp zc, zDCR, zESR_CCER, zESR_CBULK, zSum, zD;
-            double a, b, c, d, e, fVal, g, h, i, j, omega;
+            double a, b, c, d, e, fVal, g, h, omega;
             int PhaseCount, DivisorVal, DivisorVal2;
-            double RampCurrent;
             List<comp> Num = new List<comp>();
-            comp Num2;
             double Rclamp;
             
             Int32 Selected_Ps = ResponseVars.Selected_PS;
@@ -447,7 +442,7 @@ namespace BodePlots
                     {
                         // With zero capacitors in the bank (X of 0), the branch impedance is
                         // forced very large, so its contribution to the divisions below becomes
-                        // negligible. The same applies to Y at 406.
+                        // negligible. The same applies to Y below.
                         a = 10E+19;
                         b = 10E+19 * (omega * ResponseVars.Filter_ESLCER - 1 / (omega * ResponseVars.Filter_CCER));
                     }
@@ -503,8 +498,7 @@ namespace BodePlots
                     zc = Complex.ToComplex(a + b * c / h, b / h - d / e);
                     zFilter = Complex.ToComplex(fVal, g);
 
-                    zFilter = Complex.Div(zc, zFilter);
-                    return zFilter;
+                    return Complex.Div(zc, zFilter);
                 case ERRAMP2:
                     if (Selected_Ps == 0)
                     {
@@ -533,8 +527,7 @@ namespace BodePlots
                     zc = Complex.ToComplex(a + b * c / h, b / h - d / e);
                     zFilter = Complex.ToComplex(fVal, g);
                     
-                    zFilter = Complex.Div(zc, zFilter);
-                    return zFilter;
+                    return Complex.Div(zc, zFilter);
                 case DROOP_VOLTAGE:
                     zc = CalcComplexResult(f, OUTPUT_FILTER);
                     zc.re = zc.re * ResponseVars.General_Vin;
@@ -559,8 +552,7 @@ namespace BodePlots
                     // Takes (H - 1), where H is the filter response, scales it by Vin*Atherm*DCR
                     // and divides it by the series inductor branch impedance.
                     zc.re = zc.re - 1;
-                    comp zATHERM = new comp();
-                    zATHERM = Complex.ToComplex(ResponseVars.General_Vin * ResponseVars.General_Atherm * ResponseVars.Filter_DCR, 0);
+                    comp zATHERM = Complex.ToComplex(ResponseVars.General_Vin * ResponseVars.General_Atherm * ResponseVars.Filter_DCR, 0);
                     zc = Complex.Mul(zATHERM, zc);
                     zFilter = Complex.ToComplex(c, d);
                     return Complex.Div(zc, zFilter);
@@ -574,16 +566,14 @@ namespace BodePlots
                     Num.Add(CalcComplexResult(f, DROOP_VOLTAGE));
                     Num.Add(CalcComplexResult(f, PHASE_DELAY));
                     Num.Add(Complex.ToComplex(Mod_Gain(), 0));
-                    Num2 = Complex.Mul(Num);
-                    return Num2;
+                    return Complex.Mul(Num);
                 case CONTROL_LOOP_DROOP_OPEN2:
                     Num.Clear();
                     Num.Add(CalcComplexResult(f, ERRAMP2));
                     Num.Add(CalcComplexResult(f, DROOP_VOLTAGE));
                     Num.Add(CalcComplexResult(f, PHASE_DELAY));
                     Num.Add(Complex.ToComplex(Mod_Gain(), 0));
-                    Num2=Complex.Mul(Num);
-                    return Num2;
+                    return Complex.Mul(Num);
                 case CONTROL_LOOP_DROOP_CLOSED1:
                     //Numerator
                     Num.Clear();
@@ -602,8 +592,7 @@ namespace BodePlots
                     Num.Add(Complex.ToComplex(Mod_Gain() * ResponseVars.General_AVP, 0));
                     zD = Complex.Mul(Num);
                     zD.re = zD.re + 1;
-                    zFilter = Complex.Div(zc, zD);
-                    return zFilter;
+                    return Complex.Div(zc, zD);
 
                     
                 case CONTROL_LOOP_DROOP_CLOSED2:
@@ -621,8 +610,7 @@ namespace BodePlots
                     Num.Add(Complex.ToComplex(Mod_Gain() * ResponseVars.General_AVP, 0));
                     zD = Complex.Mul(Num);
                     zD.re = zD.re + 1;
-                    zFilter = Complex.Div(zc, zD);
-                    return zFilter;
+                    return Complex.Div(zc, zD);
                 default:
                     return Complex.ToComplex(0, 0);
             }
@@ -665,8 +653,7 @@ namespace BodePlots
                     double Denom = PhaseCount * Math.Pow((ResponseVars.General_Vreset - Voffset + RampCurrentGain * ResponseVars.General_Treset), 2);
                     if (Denom != 0)
                     {
-                        double value = (RampCurrentGain * CSR) / Denom;
-                        return value;
+                        return (RampCurrentGain * CSR) / Denom;
                     }
                     else
                     {
