@@ -81,7 +81,7 @@ namespace GeneralFunctions
         /// device is chosen.
         /// </summary>
         private static double myDAC_LSB;
-        private static int myDAC_Range;
+        private static int myDAC_Half_Range;
 
 
         public static bool AboutIsOpen
@@ -164,14 +164,10 @@ namespace GeneralFunctions
             get { return myDAC_LSB; }
             set { myDAC_LSB = value; }
         }
-        /// <summary>
-        /// The public name says half range while the field is called range; the stored number is
-        /// returned unchanged either way.
-        /// </summary>
         public static int DAC_Half_Range
         {
-            get { return myDAC_Range; }
-            set { myDAC_Range = value; }
+            get { return myDAC_Half_Range; }
+            set { myDAC_Half_Range = value; }
         }
 
     }//end class device
