@@ -187,8 +187,7 @@ namespace BodePlots
         {
             // The frame is drawn into an off-screen bitmap and then copied in one step. Grid
             // first, then the traces, then the frame last so it stays on top of the traces.
-            Graphics g = Graphics.FromImage(Phase_Bitmap);
-            try
+            using (Graphics g = Graphics.FromImage(Phase_Bitmap))
             {
                 _MinMax Phase_minmax = new _MinMax();
                 g.Clear(BodeBackColor);
@@ -211,10 +210,6 @@ namespace BodePlots
                 {
                     String test = error.Message;
                 }
-            }
-            finally
-            {
-                g.Dispose();
             }
         }
 

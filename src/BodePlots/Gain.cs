@@ -198,8 +198,7 @@ namespace BodePlots
         public void Paint(PaintEventArgs e)
         {
             // Everything is drawn into the bitmap first and then copied in one DrawImage call.
-            Graphics g = Graphics.FromImage(Mag_Bitmap);
-            try
+            using (Graphics g = Graphics.FromImage(Mag_Bitmap))
             {
                 _MinMax dB = new _MinMax();
 
@@ -223,10 +222,6 @@ namespace BodePlots
                 {
                     string s = Oops.Message;
                 }
-            }
-            finally
-            {
-                g.Dispose();
             }
         }
         private void DrawGainFreqGrid(Graphics g)

@@ -6,44 +6,27 @@ namespace FileAccess
     {
         public static string ReadTextFile(string filepath)
         {
-            TextReader tr = new StreamReader(filepath);
-            string filedata;
-            try
+            using (TextReader tr = new StreamReader(filepath))
             {
-                filedata = tr.ReadToEnd();
+                return tr.ReadToEnd();
             }
-            finally
-            {
-                tr.Close();
-            }
-            return filedata;
         }
 
         public static void WriteTextFile(string appPath, string filecontents)
         {
             // Replaces any existing file content at appPath.
-            TextWriter tw = new StreamWriter(appPath);
-            try
+            using (TextWriter tw = new StreamWriter(appPath))
             {
                 tw.Write(filecontents);
-            }
-            finally
-            {
-                tw.Close();
             }
         }
 
         public static void WriteLineToFile(string appPath, string linecontents)
         {
             // If file does not exist, create it
-            TextWriter tw = new StreamWriter(appPath, true);
-            try
+            using (TextWriter tw = new StreamWriter(appPath, true))
             {
                 tw.WriteLine(linecontents);
-            }
-            finally
-            {
-                tw.Close();
             }
         }
     }
